@@ -46,27 +46,27 @@ namespace Il2CppHost
             Accessors(pair, 100663297, false);
             NativeRuntime.Method(pair, 100663299, ".ctor", (self, args) =>
             {
-                *(IntPtr*)(self + pair.Fields[0].Offset) = (IntPtr)args[0];
-                *(IntPtr*)(self + pair.Fields[1].Offset) = (IntPtr)args[1];
+                *Slot(self, pair, 0) = (IntPtr)args[0];
+                *Slot(self, pair, 1) = (IntPtr)args[1];
                 return IntPtr.Zero;
             });
             NativeRuntime.Method(pair, 100663300, "Equals", (self, args) =>
             {
                 IntPtr other = (IntPtr)args[0];
                 bool equal = other != IntPtr.Zero && NativeRuntime.ClassOf(other) == NativeRuntime.ClassOf(self)
-                    && Slot(other, pair, 0) == Slot(self, pair, 0) && Slot(other, pair, 1) == Slot(self, pair, 1);
+                    && *Slot(other, pair, 0) == *Slot(self, pair, 0) && *Slot(other, pair, 1) == *Slot(self, pair, 1);
                 return NativeRuntime.Box(NativeRuntime.Boolean, &equal);
             });
             NativeRuntime.Method(pair, 100663301, "GetHashCode", (self, args) =>
             {
-                int hash = unchecked(-1521134295 * NativeRuntime.ObjectHashCode(Slot(self, pair, 0)) + NativeRuntime.ObjectHashCode(Slot(self, pair, 1)));
+                int hash = unchecked(-1521134295 * NativeRuntime.ObjectHashCode(*Slot(self, pair, 0)) + NativeRuntime.ObjectHashCode(*Slot(self, pair, 1)));
                 return NativeRuntime.Box(NativeRuntime.Int32, &hash);
             });
             NativeRuntime.Method(pair, 100663302, "ToString", (self, args) => NativeRuntime.NewString(
-                "{ renderer = " + NativeRuntime.ObjectToString(Slot(self, pair, 0)) + ", meshFilter = " + NativeRuntime.ObjectToString(Slot(self, pair, 1)) + " }"));
+                "{ renderer = " + NativeRuntime.ObjectToString(*Slot(self, pair, 0)) + ", meshFilter = " + NativeRuntime.ObjectToString(*Slot(self, pair, 1)) + " }"));
         }
 
-        private static IntPtr Slot(IntPtr obj, NativeClass cls, int field) => *(IntPtr*)(obj + cls.Fields[field].Offset);
+        private static IntPtr* Slot(IntPtr obj, NativeClass cls, int field) => (IntPtr*)(obj + cls.Fields[field].Offset);
 
         /// <summary>
         /// Gives each field, from the first token on, a getter and (with setters) a setter, getter first.

@@ -247,12 +247,12 @@ namespace Il2CppHost
             {
                 names.Add(Resolve<NativeClass>(argument).FullName);
             }
-            string name = definition.Name + "[" + string.Join(",", names) + "]";
+            string arguments = "[" + string.Join(",", names) + "]";
             lock (Gate)
             {
-                if (!Classes.TryGetValue(Key(definition.Assembly, definition.FullName + name.Substring(definition.Name.Length)), out NativeClass closed))
+                if (!Classes.TryGetValue(Key(definition.Assembly, definition.FullName + arguments), out NativeClass closed))
                 {
-                    closed = new NativeClass { Assembly = definition.Assembly, Namespace = definition.Namespace, Name = name, IsValueType = definition.IsValueType, Size = definition.Size };
+                    closed = new NativeClass { Assembly = definition.Assembly, Namespace = definition.Namespace, Name = definition.Name + arguments, IsValueType = definition.IsValueType, Size = definition.Size };
                     foreach (NativeField field in definition.Fields)
                     {
                         NativeField copy = new NativeField { Name = field.Name, Type = field.Type, Offset = field.Offset };

@@ -7,7 +7,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -25,12 +24,12 @@ namespace ZenneDor.GTS
         [CachedScanResults(RefRangeStart = 2593459, RefRangeEnd = 2593520, XrefRangeStart = 2593459, XrefRangeEnd = 2593520, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe BlendShape(string shapeName, Il2CppReferenceArray<BlendShapeFrame> frames) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BlendShape>.NativeClassPtr))
         {
-            IntPtr obj = IntPtr.Zero;
-            IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(shapeName);
-            *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(frames);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(BlendShape.NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_BlendShapeFrame_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.ManagedStringToIl2Cpp(shapeName);
+            *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(frames);
+            IL2CPP.il2cpp_runtime_invoke(BlendShape.NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_BlendShapeFrame_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public BlendShape(IntPtr pointer) : base(pointer)
@@ -51,15 +50,15 @@ namespace ZenneDor.GTS
             {
                 // The slot at the box address plus the field offset holds a native string pointer,
                 // which is converted to a managed string.
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_ShapeName));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_ShapeName));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through the GC write barrier so the native collector records the new
                 // reference stored in the object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_ShapeName)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_ShapeName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -67,26 +66,17 @@ namespace ZenneDor.GTS
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_Frames));
-                IntPtr obj = *(IntPtr*)((void*)ptr);
-                Il2CppReferenceArray<BlendShapeFrame> result;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_Frames));
+                IntPtr fieldValue = *(IntPtr*)fieldAddress;
                 // A zero slot gives null. Otherwise Il2CppObjectPool supplies the managed wrapper
                 // for the native array.
-                if (obj == IntPtr.Zero)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = Il2CppObjectPool.Get<Il2CppReferenceArray<BlendShapeFrame>>(obj);
-                }
-                return result;
+                return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<BlendShapeFrame>>(fieldValue);
             }
             set
             {
-                IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A null value is stored as a zero pointer, which the getter reads back as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_Frames)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(BlendShape.NativeFieldInfoPtr_Frames)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -9,7 +9,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -18,10 +17,10 @@ namespace ZenneDor.GTS
 {
     public class LODBackupComponent : MonoBehaviour
     {
-        private unsafe static readonly nint NativeFieldInfoPtr_originalRenderers;
-        private unsafe static readonly nint NativeMethodInfoPtr_get_OriginalRenderers_Public_get_Il2CppReferenceArray_1_Renderer_0;
-        private unsafe static readonly nint NativeMethodInfoPtr_set_OriginalRenderers_Public_set_Void_Il2CppReferenceArray_1_Renderer_0;
-        private unsafe static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeFieldInfoPtr_originalRenderers;
+        private static readonly nint NativeMethodInfoPtr_get_OriginalRenderers_Public_get_Il2CppReferenceArray_1_Renderer_0;
+        private static readonly nint NativeMethodInfoPtr_set_OriginalRenderers_Public_set_Void_Il2CppReferenceArray_1_Renderer_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>
         /// The class pointer must be stored and the class initialised first, because the field
         /// lookup and the method lookups all take that pointer as input.
@@ -47,13 +46,11 @@ namespace ZenneDor.GTS
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 // The getter takes no arguments, so a null argument buffer is passed.
-                IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalRenderers_Public_get_Il2CppReferenceArray_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalRenderers_Public_get_Il2CppReferenceArray_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr resultPtr = result;
                 // A zero result becomes null; otherwise the object pool supplies a managed wrapper
                 // for the returned native array.
-                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Renderer>>(resultPtr);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Renderer>>(result);
             }
             [CallerCount(19)]
             [CachedScanResults(RefRangeStart = 917538, RefRangeEnd = 917557, XrefRangeStart = 917538, XrefRangeEnd = 917557, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -65,7 +62,7 @@ namespace ZenneDor.GTS
                 // null value pass as a zero pointer, which clears the backing array.
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OriginalRenderers_Public_set_Void_Il2CppReferenceArray_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OriginalRenderers_Public_set_Void_Il2CppReferenceArray_1_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -80,8 +77,7 @@ namespace ZenneDor.GTS
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LODBackupComponent>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

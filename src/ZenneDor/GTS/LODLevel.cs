@@ -10,11 +10,9 @@
 using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Rendering;
-using Object = UnityEngine.Object;
 
 namespace ZenneDor.GTS
 {
@@ -259,7 +257,7 @@ namespace ZenneDor.GTS
 				// A struct method takes a pointer to the struct's data as its receiver, so the
 				// boxed object is unboxed first. The null argument array means the getter takes no
 				// parameters.
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_ScreenRelativeTransitionHeight_Public_get_Single_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				// Must run before the result is used. If the call threw, there is no usable return
@@ -267,7 +265,7 @@ namespace ZenneDor.GTS
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// Value-type results come back boxed, so the float is read from the unboxed data
 				// address.
-				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -280,11 +278,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_FadeTransitionWidth_Public_get_Single_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -296,11 +294,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_Quality_Public_get_Single_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -313,11 +311,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_CombineMeshes_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -329,11 +327,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_CombineSubMeshes_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -346,15 +344,14 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_Renderers_Public_get_Il2CppReferenceArray_1_Renderer_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// A reference-type result is the object pointer itself, not a boxed value, so it
 				// is not unboxed. Zero maps to null, and any other address is wrapped through
 				// Il2CppObjectPool.
-				nint num = intPtr;
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Renderer>>(num);
+				return (result == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Renderer>>(result);
 			}
 			set
 			{
@@ -381,11 +378,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_SkinQuality_Public_get_SkinQuality_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(SkinQuality*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(SkinQuality*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -397,11 +394,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_ShadowCastingMode_Public_get_ShadowCastingMode_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(ShadowCastingMode*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(ShadowCastingMode*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -413,11 +410,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_ReceiveShadows_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -429,11 +426,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_MotionVectorGenerationMode_Public_get_MotionVectorGenerationMode_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(MotionVectorGenerationMode*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(MotionVectorGenerationMode*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -445,11 +442,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_SkinnedMotionVectors_Public_get_Boolean_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -461,11 +458,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_LightProbeUsage_Public_get_LightProbeUsage_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(LightProbeUsage*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(LightProbeUsage*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -477,11 +474,11 @@ namespace ZenneDor.GTS
 			get
 			{
 				nint exceptionPtr = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(
+				nint result = IL2CPP.il2cpp_runtime_invoke(
 					LODLevel.NativeMethodInfoPtr_get_ReflectionProbeUsage_Public_get_ReflectionProbeUsage_0,
 					IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(ReflectionProbeUsage*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(ReflectionProbeUsage*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -590,22 +587,22 @@ namespace ZenneDor.GTS
 			get
 			{
 				// The field holds an object pointer, so it is read as a native-sized integer.
-				var intPtr
+				var fieldValue
 					= *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
 						+ (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderers));
 				// Zero becomes null. Any other address is wrapped through the pool, matching the
 				// Renderers getter.
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Renderer>>(intPtr);
+				return (fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Renderer>>(fieldValue);
 			}
 			// Stores an object reference inside native memory.
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes through il2cpp_gc_wbarrier_set_field, passing the owning object, the slot
 				// address and the new pointer, so the garbage collector records the new reference.
 				// A raw store, as the value fields use, would skip that step.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-					intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderers),
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr,
+					objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderers),
 					IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}

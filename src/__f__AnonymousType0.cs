@@ -10,7 +10,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 [ObfuscatedName("<>f__AnonymousType0`2")]
@@ -29,11 +28,11 @@ public sealed class __f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar> 
         {
             // The result is discarded, so this call matters only for its not-null check on this
             // wrapper before the native call.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj = IntPtr.Zero;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_get_renderer_Public_get__renderer_j__TPar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return IL2CPP.PointerToValueGeneric<_renderer_j__TPar>(num, false, true);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_get_renderer_Public_get__renderer_j__TPar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<_renderer_j__TPar>(result, false, true);
         }
     }
 
@@ -46,11 +45,11 @@ public sealed class __f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar> 
         [CachedScanResults(RefRangeStart = 104013, RefRangeEnd = 104030, XrefRangeStart = 104013, XrefRangeEnd = 104030, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj = IntPtr.Zero;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_get_meshFilter_Public_get__meshFilter_j__TPar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
-            return IL2CPP.PointerToValueGeneric<_meshFilter_j__TPar>(num, false, true);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_get_meshFilter_Public_get__meshFilter_j__TPar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<_meshFilter_j__TPar>(result, false, true);
         }
     }
 
@@ -63,13 +62,13 @@ public sealed class __f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar> 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe bool Equals(Il2CppSystem.Object value)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IntPtr obj = IntPtr.Zero;
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -79,11 +78,11 @@ public sealed class __f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar> 
     [CallerCount(0)]
     public override unsafe int GetHashCode()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IntPtr obj = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
-        return *(int*)IL2CPP.il2cpp_object_unbox(num);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = IntPtr.Zero;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -93,11 +92,11 @@ public sealed class __f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar> 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3442432, XrefRangeEnd = 3442449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe string ToString()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        IntPtr obj = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
-        return IL2CPP.Il2CppStringToManaged(num);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = IntPtr.Zero;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     /// <summary>
@@ -115,8 +114,8 @@ public sealed class __f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar> 
     {
         get
         {
-            IntPtr source = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeFieldInfoPtr__renderer_i__Field));
-            return IL2CPP.PointerToValueGeneric<_renderer_j__TPar>(source, true, false);
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeFieldInfoPtr__renderer_i__Field));
+            return IL2CPP.PointerToValueGeneric<_renderer_j__TPar>(fieldAddress, true, false);
         }
     }
 
@@ -127,8 +126,8 @@ public sealed class __f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar> 
     {
         get
         {
-            IntPtr source = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeFieldInfoPtr__meshFilter_i__Field));
-            return IL2CPP.PointerToValueGeneric<_meshFilter_j__TPar>(source, true, false);
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__f__AnonymousType0<_renderer_j__TPar, _meshFilter_j__TPar>.NativeFieldInfoPtr__meshFilter_i__Field));
+            return IL2CPP.PointerToValueGeneric<_meshFilter_j__TPar>(fieldAddress, true, false);
         }
     }
 

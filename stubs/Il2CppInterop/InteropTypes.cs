@@ -4,7 +4,6 @@
  */
 using System;
 using Il2CppHost;
-using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
